@@ -28,6 +28,7 @@ public class LightFlicker : MonoBehaviour
 		// Read once, so each flicker scales the starting brightness rather than compounding on the
 		// last value.
 		originalIntensity = ((Light)GetComponent(typeof(Light))).intensity;
+		StartCoroutine(Main());
 	}
 
 	public virtual void Update()
