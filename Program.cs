@@ -1,4 +1,4 @@
-// Plays the engine's part for a lamp and a door: starts their scripts and runs 60 frames.
+// Plays the engine's part for a lamp and a door.
 using UnityEngine;
 
 var lamp = new LightFlicker { gameObject = { new Light { intensity = 2 } } };
