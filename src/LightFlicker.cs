@@ -27,7 +27,7 @@ public class LightFlicker : MonoBehaviour
 	{
 		// Read once, so each flicker scales the starting brightness rather than compounding on the
 		// last value.
-		originalIntensity = ((Light)GetComponent(typeof(Light))).intensity;
+		originalIntensity = GetComponent<Light>().intensity;
 		StartCoroutine(Main());
 	}
 
