@@ -17,8 +17,8 @@ public class LightFlicker : MonoBehaviour
 
 	public LightFlicker()
 	{
-		minFlickerTime = 0.1f;
-		maxFlickerTime = 0.06f;
+		minFlickerTime = 0.06f;
+		maxFlickerTime = 0.1f;
 		minIntensity = 0.4f;
 		maxIntensity = 1f;
 	}
