@@ -14,9 +14,7 @@ public class Component
 
 	public Light light => GetComponent<Light>();
 
-	public Component GetComponent(System.Type type) => gameObject.Find(type.IsInstanceOfType);
-
-	public T GetComponent<T>() where T : Component => (T)GetComponent(typeof(T));
+	public T GetComponent<T>() where T : Component => (T)gameObject.Find(component => component is T);
 }
 
 public class Light : Component
